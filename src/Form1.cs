@@ -314,6 +314,34 @@ namespace GARBENEX
 
 
 
+            // service address: ws.txt holds the web-service url and the ftp address. While it is
+            // set, set_ip asks only that address and neither fixed one.
+            if (File.Exists("ws.txt"))
+            {
+                try
+                {
+                    using (StreamReader sr = new StreamReader("ws.txt"))
+                    {
+                        string _conf = sr.ReadToEnd();
+                        string[] _conf_arr = _conf.Split(';');
+
+                        PubVars.ws_ip = _conf_arr[0].Trim();
+                        PubVars.ftp_ip = _conf_arr[1].Trim();
+                    }
+                }
+                catch (Exception)
+                {
+                    PubVars.ws_ip = "";
+                    PubVars.ftp_ip = "";
+                }
+            }
+            else
+            {
+                PubVars.ws_ip = "";
+                PubVars.ftp_ip = "";
+            }
+
+
             bool out_ip;
 
 
@@ -329,13 +357,17 @@ namespace GARBENEX
         {
 
             string ip_switch = "N";
+            string ws_set = PubVars.ws_ip;
 
 
             if (ip_switch == "N")
             {
 
-                PubVars.ws_ip = "http://ws.service.example:9219";
-                PubVars.ftp_ip = "203.0.113.10";
+                if (ws_set == "")
+                {
+                    PubVars.ws_ip = "http://ws.service.example:9219";
+                    PubVars.ftp_ip = "203.0.113.10";
+                }
 
 
                 GARBENEXVER x = new GARBENEXVER();
@@ -375,7 +407,7 @@ namespace GARBENEX
 
 
 
-            if (ip_switch == "N")
+            if (ip_switch == "N" && ws_set == "")
             {
                 PubVars.ws_ip = "http://172.21.100.226:9219";
                 PubVars.ftp_ip = "172.21.100.169";
@@ -896,6 +928,8 @@ namespace GARBENEX
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Application.Exit closes every form again; under Mono that would call it once more.
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
             Application.Exit();
         }
 
