@@ -1210,9 +1210,7 @@ namespace GARBENEX
                 }
                 else
                 {
-                    // Comments of 28 to 54 characters put the remainder into sxolia_3, not
-                    // sxolia_2, unlike print_vg.
-                    newRowLoc["sxolia_3"] = pel_paral_sxolia.Substring(27, pel_paral_sxolia.Length - 27);
+                    newRowLoc["sxolia_2"] = pel_paral_sxolia.Substring(27, pel_paral_sxolia.Length - 27);
                 }
             }
             else

@@ -169,13 +169,7 @@ namespace GARBENEX
             int check_char = check_digit % 103;
             // Convert To Code128 Font Characters
             int code128_num = 0;
-            // For a check value of 0 only code128_num is set; bar_code stays empty and the method
-            // returns "".
-            if (check_char == 0)
-            {
-                code128_num = 128;
-            }
-            else if (check_char < 95)
+            if (check_char > 0 && check_char < 95)
             {
                 // Values 1 to 94 map straight to characters 33 to 126. In the example, 15 becomes
                 // character 47.
@@ -196,9 +190,9 @@ namespace GARBENEX
             }
             else
             {
-                // Values 95 to 102 map to bytes 145 to 152, read through Windows-1252 because they
-                // fall outside ASCII.
-                code128_num = check_char + 50;
+                // Values 95 to 102 map to bytes 145 to 152, and 0 to byte 128, read through
+                // Windows-1252 because they fall outside ASCII.
+                code128_num = check_char == 0 ? 128 : check_char + 50;
                 byte[] bytes_check_char = new byte[1];
                 bytes_check_char[0] = Convert.ToByte(code128_num);
                 string str_check_char = System.Text.Encoding.GetEncoding("Windows-1252").GetString(bytes_check_char);

@@ -36,6 +36,12 @@ public class ValTests
     }
 
     [Fact]
+    public void Code_128_check_value_0_is_byte_128_of_windows_1252()
+    {
+        Assert.Equal("š1000000000043€œ", val.vg_code_128("1000000000043"));
+    }
+
+    [Fact]
     public void Item_comparer_orders_rows_by_one_column_both_ways()
     {
         var first = new ListViewItem(new[] { "2", "ALPHA" });
