@@ -62,6 +62,8 @@ namespace GARBENEX
         private ToolStripMenuItem οδηγίεςΣυμπλήρωσηςToolStripMenuItem1;
         private ToolStripSeparator toolStripSeparator11;
         private ToolStripMenuItem υποδειγμαΑρχείουExcelToolStripMenuItem;
+        private ToolStripMenuItem manualToolStripMenuItem;
+        private ToolStripMenuItem απομακρυσμένηΒοήθειαToolStripMenuItem;
         private System.ComponentModel.IContainer components = null;
         
         public menu()
@@ -463,6 +465,8 @@ namespace GARBENEX
             this.οδηγίεςΣυμπλήρωσηςToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator11 = new System.Windows.Forms.ToolStripSeparator();
             this.υποδειγμαΑρχείουExcelToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.manualToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.απομακρυσμένηΒοήθειαToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -636,7 +640,9 @@ namespace GARBENEX
             // 
             this.παράμετροιΣυστήματοςToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.εκτυπωτήςToolStripMenuItem,
-            this.excelTemplateToolStripMenuItem});
+            this.excelTemplateToolStripMenuItem,
+            this.manualToolStripMenuItem,
+            this.απομακρυσμένηΒοήθειαToolStripMenuItem});
             this.παράμετροιΣυστήματοςToolStripMenuItem.Name = "παράμετροιΣυστήματοςToolStripMenuItem";
             this.παράμετροιΣυστήματοςToolStripMenuItem.Size = new System.Drawing.Size(177, 20);
             this.παράμετροιΣυστήματοςToolStripMenuItem.Text = "Παράμετροι Συστήματος";
@@ -654,6 +660,20 @@ namespace GARBENEX
             this.excelTemplateToolStripMenuItem.Size = new System.Drawing.Size(198, 22);
             this.excelTemplateToolStripMenuItem.Text = "Excel Template";
             this.excelTemplateToolStripMenuItem.Click += new System.EventHandler(this.excelTemplateToolStripMenuItem_Click);
+            // 
+            // manualToolStripMenuItem
+            // 
+            this.manualToolStripMenuItem.Name = "manualToolStripMenuItem";
+            this.manualToolStripMenuItem.Size = new System.Drawing.Size(198, 22);
+            this.manualToolStripMenuItem.Text = "Manual";
+            this.manualToolStripMenuItem.Click += new System.EventHandler(this.manualToolStripMenuItem_Click);
+            // 
+            // απομακρυσμένηΒοήθειαToolStripMenuItem
+            // 
+            this.απομακρυσμένηΒοήθειαToolStripMenuItem.Name = "απομακρυσμένηΒοήθειαToolStripMenuItem";
+            this.απομακρυσμένηΒοήθειαToolStripMenuItem.Size = new System.Drawing.Size(198, 22);
+            this.απομακρυσμένηΒοήθειαToolStripMenuItem.Text = "Απομακρυσμένη Βοήθεια";
+            this.απομακρυσμένηΒοήθειαToolStripMenuItem.Click += new System.EventHandler(this.απομακρυσμένηΒοήθειαToolStripMenuItem_Click);
             // 
             // αποστολέςΕξωτερικούToolStripMenuItem
             // 
