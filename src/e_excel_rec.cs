@@ -900,7 +900,8 @@ namespace GARBENEX
             int tot = System.Convert.ToInt32(textBox17.Text);
             int er = System.Convert.ToInt32(textBox22.Text);
             this.Refresh();
-            foreach (ListViewItem itm in listView1.Items)
+            // A copy of the items, so that removing stored rows does not skip the next one.
+            foreach (ListViewItem itm in new System.Collections.ArrayList(listView1.Items))
             {
                 // Yellow rows (rejected by the service) and Blue rows (call threw) are not Red, so
                 // pressing the button again retries them.

@@ -5,22 +5,6 @@ using Xunit;
 
 public class LoginTests
 {
-    static Form1 Start()
-    {
-        var login = new Form1();
-        login.Show();
-        Application.DoEvents();
-        return login;
-    }
-
-    static void LogIn(Form1 login, string customer, string user, string password)
-    {
-        Ui.Get<TextBox>(login, "textBox1").Text = customer;
-        Ui.Get<TextBox>(login, "textBox2").Text = user;
-        Ui.Get<TextBox>(login, "textBox3").Text = password;
-        Ui.Key(Ui.Get<TextBox>(login, "textBox3"), '\r');
-    }
-
     [Fact]
     public void Start_reads_the_settings_files_and_shows_the_version()
     {
@@ -28,7 +12,7 @@ public class LoginTests
         {
             File.WriteAllText("paral.txt", "P1;P2;P3;P4;P5;P6;P7");
             File.WriteAllText("printer3.txt", "1;PDF;1;0;;0");
-            Form1 login = Start();
+            Form1 login = Service.Start();
             Assert.Equal("P7", PubVars.paral_7);
             Assert.Equal("PDF", PubVars.printer_name);
             Assert.Equal(1, PubVars.printer_type);
@@ -42,7 +26,7 @@ public class LoginTests
         using (new Service())
         {
             File.WriteAllText("awb.txt", "X;Y");
-            Start();
+            Service.Start();
             Assert.Equal("A", PubVars.paral_1);
             Assert.Equal("P", PubVars.awb_16);
             Assert.Equal("", PubVars.printer_name);
@@ -57,7 +41,7 @@ public class LoginTests
         using (new Service())
         {
             File.WriteAllText("ws.txt", "http://127.0.0.1:9;127.0.0.1");
-            Start();
+            Service.Start();
             Assert.Equal(new[] { "Αδυναμια Σύνδεσης" }, Ui.Messages);
         }
     }
@@ -67,8 +51,8 @@ public class LoginTests
     {
         using (new Service())
         {
-            Form1 login = Start();
-            LogIn(login, "100100", "1", "9999");
+            Form1 login = Service.Start();
+            Service.LogIn("100100", "1", "9999", login);
             Assert.Equal(new[] { "Λάθος Κωδικός Πελάτη, Χρήστη ή Συνθηματικού" }, Ui.Messages);
             Assert.Equal("", Ui.Get<TextBox>(login, "textBox3").Text);
             Assert.Null(Ui.Open<menu>());
@@ -80,8 +64,8 @@ public class LoginTests
     {
         using (new Service())
         {
-            Form1 login = Start();
-            LogIn(login, "100100", "1", "1111");
+            Form1 login = Service.Start();
+            Service.LogIn("100100", "1", "1111", login);
             Assert.Empty(Ui.Messages);
             Assert.Equal("ΕΜΠΟΡΙΚΗ ΑΛΦΑ Α.Ε.", PubVars.wpel_title);
             Assert.Equal("ATH", PubVars.wuser_station);
@@ -103,7 +87,7 @@ public class LoginTests
     {
         using (new Service())
         {
-            LogIn(Start(), "200200", "1", "3333");
+            Service.LogIn("200200", "1", "3333");
             Assert.Equal("200201", PubVars.ar_cust_code[0]);
             Assert.Equal("200202", PubVars.ar_cust_code[1]);
             Assert.Equal("", PubVars.ar_cust_code[2]);
@@ -116,7 +100,7 @@ public class LoginTests
     {
         using (new Service(store => store.Replace("version=\"0027\"", "version=\"0028\"")))
         {
-            LogIn(Start(), "100100", "1", "1111");
+            Service.LogIn("100100", "1", "1111");
             Assert.NotNull(Ui.Open<update>());
         }
     }
@@ -126,8 +110,8 @@ public class LoginTests
     {
         using (new Service())
         {
-            Form1 login = Start();
-            LogIn(login, "1234567", "1234567", "1234567");
+            Form1 login = Service.Start();
+            Service.LogIn("1234567", "1234567", "1234567", login);
             proxy window = Ui.Open<proxy>();
             Assert.NotNull(window);
             Assert.False(login.Visible);

@@ -4,21 +4,12 @@ using Xunit;
 
 public class MenuTests
 {
-    static menu OpenMenu()
-    {
-        PubVars.menu_flag = 1;
-        var main = new menu();
-        main.Show();
-        Application.DoEvents();
-        return main;
-    }
-
     [Fact]
     public void A_menu_item_opens_its_screen_in_place_of_the_menu_and_closing_it_brings_the_menu_back()
     {
         using (new Service())
         {
-            menu main = OpenMenu();
+            menu main = Service.LogIn("100100", "1", "1111");
             Ui.Get<ToolStripMenuItem>(main, "ιστορικόΑποστολήςToolStripMenuItem").PerformClick();
             trace screen = Ui.Open<trace>();
             Assert.Equal("ΕΡΜΗΣ - ΙΣΤΟΡΙΚΟ ΑΠΟΣΤΟΛΩΝ", screen.Text);
@@ -35,13 +26,12 @@ public class MenuTests
     {
         using (new Service())
         {
-            Ui.Key(OpenMenu(), (char)27);
+            Ui.Key(Service.LogIn("100100", "1", "1111"), (char)27);
             Form1 login = Ui.Open<Form1>();
             Assert.NotNull(login);
             Assert.Null(Ui.Open<menu>());
 
-            login.Dispose();
-            OpenMenu().Close();
+            Service.LogIn("100100", "1", "1111", login).Close();
             Assert.NotNull(Ui.Open<Form1>());
         }
     }

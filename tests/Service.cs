@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Windows.Forms;
 using GARBENEX;
 
 /// <summary>
@@ -37,6 +38,26 @@ sealed class Service : IDisposable
         PubVars.start_flag = 0;
         PubVars.ws_ip = Url;
         Ui.Reset();
+    }
+
+    /// <summary>Opens the log-in window, as the program's start does.</summary>
+    public static Form1 Start()
+    {
+        var login = new Form1();
+        login.Show();
+        Application.DoEvents();
+        return login;
+    }
+
+    /// <summary>Types the three log-in fields and Enter in the last; returns the menu, if it opens.</summary>
+    public static menu LogIn(string customer, string user, string password, Form1 login = null)
+    {
+        login = login ?? Start();
+        Ui.Get<TextBox>(login, "textBox1").Text = customer;
+        Ui.Get<TextBox>(login, "textBox2").Text = user;
+        Ui.Get<TextBox>(login, "textBox3").Text = password;
+        Ui.Key(Ui.Get<TextBox>(login, "textBox3"), '\r');
+        return Ui.Open<menu>();
     }
 
     public void Dispose()

@@ -30,17 +30,37 @@ static class Ui
         }
     }
 
+    static readonly HashSet<Form> answering = new HashSet<Form>();
+
+    // A dialog is answered from the message loop, not inside the tick: Mono does not tick again
+    // while a tick runs, so a window the answer opens would wait. A window the test did not
+    // expect is closed and named in Messages, so that nothing waits.
     static void Answer()
     {
-        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !answering.Contains(f)).ToList())
         {
             if (f.GetType().Name == "MessageBoxForm")
             {
                 Messages.Add(Get<string>(f, "msgbox_text"));
                 f.Close();
+                continue;
             }
-            else
-                Dialog?.Invoke(f);
+            answering.Add(f);
+            f.BeginInvoke((Action)(() =>
+            {
+                try
+                {
+                    if (Dialog == null)
+                        throw new InvalidOperationException("unexpected window " + f.Text);
+                    Dialog(f);
+                }
+                catch (Exception e)
+                {
+                    Messages.Add(e.Message);
+                    f.Close();
+                }
+                answering.Remove(f);
+            }));
         }
     }
 
