@@ -20,8 +20,6 @@ public class ExcelImportTests
         return Ui.Open<e_excel_rec>();
     }
 
-    static IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
-
     // Answers the file dialog as a user does: picks the file type, types the file's path, Open.
     // Mono's dialog refuses a typed path while the folder it starts in, the Desktop, is missing.
     static void Load(e_excel_rec screen, string file, int filterIndex, bool header)
@@ -30,11 +28,11 @@ public class ExcelImportTests
         Ui.Get<CheckBox>(screen, "checkBox2").Checked = header;
         Ui.Dialog = dialog =>
         {
-            var boxes = All(dialog).OfType<ComboBox>().ToList();
+            var boxes = Ui.All(dialog).OfType<ComboBox>().ToList();
             boxes.Single(b => b.Items.Count == 3 && b.Items[0].ToString().StartsWith("Excel")).SelectedIndex = filterIndex - 1;
             boxes.Single(b => b.GetType() == typeof(ComboBox) && b.DropDownStyle == ComboBoxStyle.DropDown).Text =
                 Path.Combine(Service.Root, "tests/data", file);
-            All(dialog).OfType<Button>().Single(b => b.Text.Replace("&", "") == "Open").PerformClick();
+            Ui.All(dialog).OfType<Button>().Single(b => b.Text.Replace("&", "") == "Open").PerformClick();
         };
         Ui.Get<Button>(screen, "button4").PerformClick();
     }

@@ -92,6 +92,9 @@ static class Ui
         }
     }
 
+    /// <summary>Every control inside a window, nested ones too.</summary>
+    public static IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+
     /// <summary>Raises KeyPress on a control, as a key typed into it does.</summary>
     public static void Key(Control control, char key)
     {
