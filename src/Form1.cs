@@ -928,7 +928,8 @@ namespace GARBENEX
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Application.Exit closes every form again; under Mono that would call it once more.
+            // Under Mono, Application.Exit raises FormClosing again, and calling it from there
+            // again would recurse without end.
             if (e.CloseReason != CloseReason.ApplicationExitCall)
             Application.Exit();
         }

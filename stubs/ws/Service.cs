@@ -234,7 +234,7 @@ namespace ws
                 new XAttribute("pel_paral_tk", Field("pel_tk")), new XAttribute("pel_katasthma", A(station, "code")),
                 new XAttribute("pel_katasthma_title", A(station, "title")), new XAttribute("pel_paral_thl_1", Field("pel_thl_1")),
                 new XAttribute("pel_paral_thl_2", Field("pel_thl_2")), new XAttribute("pel_service", A(service, "code")),
-                new XAttribute("pel_baros", Amount(Field("pel_baros"))), new XAttribute("pel_temaxia", Field("pel_qty")),
+                new XAttribute("pel_baros", Amount(Field("pel_baros")).Trim()), new XAttribute("pel_temaxia", Field("pel_qty")),
                 new XAttribute("pel_paral_sxolia", Field("pel_sxolia")), new XAttribute("pel_ant_poso", Amount(Field("pel_antik_poso"))),
                 new XAttribute("pel_asf_poso", Amount("0")), new XAttribute("pel_epidosi_flag", "0"));
             store.Add(voucher);

@@ -1,4 +1,6 @@
-namespace GARBENEX.pel_vg_01 {
+// The READ clients of britetec_05, britetec_19, pel_manif_3, pel_tk_1, pel_vg_01 and vg_selderix
+// raise their READCompleted events with these.
+namespace GARBENEX {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
     public delegate void READCompletedEventHandler(object sender, READCompletedEventArgs e);
