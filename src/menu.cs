@@ -374,18 +374,17 @@ namespace GARBENEX
 		}        
         void υποδειγμαΑρχείουExcelToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string currentPath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
+            string currentPath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
             string file = "Sample_File.xlsx";
-	    string template = file;
-	    // The sample is looked up by bare file name, so FileInfo resolves it against the current
-	    // working directory, not the folder held in currentPath. If the file is not there, the
-	    // click does nothing and shows no message.
+	    string template = System.IO.Path.Combine(currentPath, file);
+	    // The sample is looked up in the program's folder, whatever the working directory. If
+	    // the file is not there, the click does nothing and shows no message.
 	    System.IO.FileInfo t = new System.IO.FileInfo(template);
 	    if(t.Exists)
 	    {
 		// Process.Start with a document name hands it to the shell, which opens it with the
 		// program registered for .xlsx files. The menu stays open.
-		System.Diagnostics.Process.Start(file);
+		System.Diagnostics.Process.Start(template);
 	    }
 	    else
 	    {
