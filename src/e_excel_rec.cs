@@ -419,6 +419,10 @@ namespace GARBENEX
                     string rec_address_street = "";
                     string rec_address_street_no = "";
                     listView1.Enabled = true;
+                    // Both counters show 0 before the rows, so a sheet with none still leaves them
+                    // for button1_Click to parse.
+                    textBox17.Text = tot.ToString();
+                    textBox22.Text = er.ToString();
                     // Each sheet row becomes one list row. tot counts every row and er counts rows
                     // with at least one fault. ok_fl turns "N" if any row is faulty.
                     foreach (DataRow rw in table.Rows)

@@ -9,7 +9,8 @@ using Xunit;
 /// <summary>
 /// Menu, foreign recipients, import from Excel: data/recipients.xlsx and .xls hold a header row, two
 /// good rows next to each other and six faulty ones (a Greek name, a bad email, no given name, parcel locker 1 with
-/// neither registration nor pick-up point, an ID the customer has, a country not served).
+/// neither registration nor pick-up point, an ID the customer has, a country not served);
+/// data/header_only.xlsx holds only the header row.
 /// </summary>
 public class ExcelImportTests
 {
@@ -122,6 +123,21 @@ public class ExcelImportTests
 
             Ui.Get<Button>(screen, "button3").PerformClick();
             Assert.NotNull(Ui.Open<menu>());
+        }
+    }
+
+    [Fact]
+    public void A_sheet_of_only_the_header_row_loads_no_record_and_upload_then_stores_nothing()
+    {
+        using (new Service())
+        {
+            e_excel_rec screen = OpenScreen();
+            Load(screen, "header_only.xlsx", 1, true);
+            Assert.Empty(List(screen).Items);
+            Ui.Get<Button>(screen, "button1").PerformClick();
+            Assert.Empty(Ui.Messages);
+            Assert.Equal("0", Ui.Get<TextBox>(screen, "textBox17").Text);
+            Assert.Equal("0", Ui.Get<TextBox>(screen, "textBox22").Text);
         }
     }
 }
