@@ -1335,11 +1335,11 @@ namespace GARBENEX
 
         /// <summary>
         /// Render callback that puts each page into a new temp file. m_streams owns the streams
-        /// until Dispose1 closes them.
+        /// until Dispose1 closes them, and closing a stream deletes its file.
         /// </summary>
         private System.IO.Stream CreateStream(string name, string fileNameExtension, Encoding encoding, string mimeType, bool willSeek)
         {
-            Stream stream = new FileStream(Path.GetTempFileName(), FileMode.Create);
+            Stream stream = new FileStream(Path.GetTempFileName(), FileMode.Create, FileAccess.ReadWrite, FileShare.None, 4096, FileOptions.DeleteOnClose);
             m_streams.Add(stream);
             return stream;
         }

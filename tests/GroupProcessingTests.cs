@@ -44,6 +44,9 @@ public class GroupProcessingTests
         return jobs.Split('\n').Count(line => line.StartsWith("PDF-"));
     }
 
+    // Files the rendered pages were written to, in the temp folder.
+    static int PageFiles() => Directory.GetFiles(Path.GetTempPath(), "tmp*.tmp").Length;
+
     [Fact]
     public void The_list_comes_in_pages_of_50_and_the_check_boxes_add_printed_and_other_users_vouchers()
     {
@@ -106,18 +109,19 @@ public class GroupProcessingTests
     }
 
     [Fact]
-    public void Print_selected_numbers_a_3_piece_voucher_on_3_pages_and_a_second_print_is_a_copy()
+    public void Print_selected_numbers_a_3_piece_voucher_on_3_pages_leaving_no_page_file_and_a_second_print_is_a_copy()
     {
         using (new Service())
         {
             File.WriteAllText("printer3.txt", "1;PDF;0;0;;0");
             epexergasia screen = OpenScreen();
             Ui.Get<CheckBox>(screen, "checkBox1").Checked = true;
-            int jobs = Jobs();
+            int jobs = Jobs(), pages = PageFiles();
             Select(screen, "1009");
             Click(screen, "button1");
             Assert.Empty(Ui.Messages);
             Assert.Equal(jobs + 3, Jobs());
+            Assert.Equal(pages, PageFiles());
             string number = Select(screen, "1009").SubItems[1].Text;
             Assert.Equal(13, number.Length);
             DataRow row = Ui.Get<DataSet1>(screen, "DataSet1").print_fields.Rows[0];
