@@ -500,8 +500,8 @@ namespace GARBENEX
                     }
 
                     // With wpel_flag "1", the sender details come from the first matching entry in
-                    // the customer arrays. If no entry matches, the apost_* values from the
-                    // previous voucher remain.
+                    // the customer arrays. If no entry matches, the sender is the customer itself,
+                    // as without member customers.
                     if(PubVars.wpel_flag == "1")
                     {
                         for (int au = 0; au < 1000; au++)
@@ -521,7 +521,7 @@ namespace GARBENEX
                             }
                         }
                     }
-                    else
+                    if (PubVars.wpel_flag != "1" || apost_code != pel_apost_code)
                     {
                         apost_code = PubVars.wuser_pel_code;
                         apost_title = PubVars.wpel_title;
@@ -680,7 +680,7 @@ namespace GARBENEX
                             }
                         }
                     }
-                    else
+                    if (PubVars.wpel_flag != "1" || apost_code != pel_apost_code)
                     {
                         apost_code = PubVars.wuser_pel_code;
                         apost_title = PubVars.wpel_title;
@@ -1048,6 +1048,7 @@ namespace GARBENEX
             }
             catch (Exception Sysdata_err)
             {
+                Dispose1();
                 MessageBox.Show(Sysdata_err.Message + " / " + Sysdata_err.InnerException?.Message +
                     " / " + Sysdata_err.InnerException?.InnerException?.Message +
                     " / " + Sysdata_err.InnerException?.InnerException?.InnerException?.Message);
@@ -1315,6 +1316,7 @@ namespace GARBENEX
                 else
                 
                 {
+                    print_flag = 1;
                     reportViewer5.RefreshReport();
                     Export(reportViewer5.LocalReport);
                     m_currentPageIndex = 0;
@@ -1324,6 +1326,7 @@ namespace GARBENEX
             }
             catch (Exception Sysdata_err)
             {
+                Dispose1();
                 MessageBox.Show(Sysdata_err.Message +
                 " / " + Sysdata_err.InnerException?.Message +
                 " / " + Sysdata_err.InnerException?.InnerException?.Message);
@@ -1393,6 +1396,7 @@ namespace GARBENEX
         {
             Metafile pageImage = new Metafile(m_streams[m_currentPageIndex]);
             ev.Graphics.DrawImage(pageImage, ev.PageBounds);
+            pageImage.Dispose();
             
             m_currentPageIndex++;
             ev.HasMorePages = (m_currentPageIndex < m_streams.Count);
