@@ -566,6 +566,8 @@ namespace GARBENEX
                                         MessageBox.Show(p_out_1);
                                         textBox3.Text = "";
                                         textBox1.Focus();
+                                        label6.Visible = false;
+                                        return;
                                     }
                                     else
                                     {
@@ -584,6 +586,8 @@ namespace GARBENEX
                                     MessageBox.Show(w.Message);
                                     textBox3.Text = "";
                                     textBox1.Focus();
+                                    label6.Visible = false;
+                                    return;
                                 }
 
                             }
