@@ -219,9 +219,8 @@ namespace GARBENEX
             PubVars.validate_message = "";
             // Hyphens become spaces before the check, so a hyphen always passes.
             validate_field = validate_field.Replace("-", " ");
-            // Inside the brackets the '|' and repeated '^' are literal characters, so '|' and '^'
-            // also pass, and '.' and '+' mean themselves.
-            System.Text.RegularExpressions.Regex re = new System.Text.RegularExpressions.Regex("[^A-Z|^a-z|^0-9|^ |^,|^.|^'|^@|^+|^/]");
+            // Inside the brackets '.' and '+' mean themselves.
+            System.Text.RegularExpressions.Regex re = new System.Text.RegularExpressions.Regex("[^A-Za-z0-9 ,.'@+/]");
             if (re.IsMatch(validate_field))
             {
                 validate_flag = 1;
