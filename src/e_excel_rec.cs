@@ -364,16 +364,17 @@ namespace GARBENEX
 
                 }
 
+                OleDbConnection cnn = null;
                 try
                 {
                     OleDbDataAdapter da = new OleDbDataAdapter();
-                    OleDbConnection cnn = new OleDbConnection(conStringBuilder.ConnectionString);
+                    cnn = new OleDbConnection(conStringBuilder.ConnectionString);
                     cnn.Open();
                     string firstWorksheetName = "";
                     int firstWorksheetNumber = 0;
                     // Lists the workbook's tables and takes the first row the provider returns. A
-                    // workbook with no tables makes Rows[0] throw, and the outer catch then resets
-                    // the form.
+                    // workbook with no tables makes Rows[0] throw, and the outer catch then closes
+                    // the connection and resets the form.
                     System.Data.DataTable schemaTable = cnn.GetOleDbSchemaTable(OleDbSchemaGuid.Tables,
                         new object[] { null, null, null, "TABLE" });
                     firstWorksheetName = schemaTable.Rows[firstWorksheetNumber]["TABLE_NAME"].ToString();
@@ -877,6 +878,7 @@ namespace GARBENEX
                 }
                 catch (Exception em)
                 {
+                    cnn?.Close();
                     MessageBox.Show(em.Message);
                     init_fields();
                 }
