@@ -127,7 +127,7 @@ public class ExcelImportTests
     }
 
     [Fact]
-    public void A_sheet_of_only_the_header_row_loads_no_record_and_upload_then_stores_nothing()
+    public void A_sheet_of_only_the_header_row_loads_no_record_and_upload_after_it_shows_0_records()
     {
         using (new Service())
         {
