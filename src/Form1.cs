@@ -898,7 +898,7 @@ namespace GARBENEX
                     else if (PubVars.ar_rec_code[p_loop_counter] == "")
                     {
                         p_loop_switch_complete = 1;
-                        PubVars.ar_rec_counrer = p_loop_counter;
+                        PubVars.ar_rec_counter = p_loop_counter;
                     }
                     else
                     {

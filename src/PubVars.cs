@@ -52,7 +52,7 @@ namespace GARBENEX
         /// <summary>
         /// Counter kept next to the ar_rec_* arrays.
         /// </summary>
-        public static int ar_rec_counrer = 0;
+        public static int ar_rec_counter = 0;
         /// <summary>
         /// The arrays have fixed sizes: 150 for ar_sur, ar_srv and ar_srv_title, 10000 for
         /// ar_rec_*, and 2000 for ar_cust_*. An index at or beyond the size throws

@@ -75,7 +75,7 @@ public class LoginTests
             // 105 recipients: a full page of 100, then 5 and the padding that ends the paging.
             Assert.Equal("R0105", PubVars.ar_rec_code[104]);
             Assert.Equal("", PubVars.ar_rec_code[105]);
-            Assert.Equal(199, PubVars.ar_rec_counrer);
+            Assert.Equal(199, PubVars.ar_rec_counter);
             Assert.NotNull(Ui.Open<menu>());
             Assert.False(login.Visible);
             Assert.Null(Ui.Open<update>());
