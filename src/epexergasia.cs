@@ -42,8 +42,8 @@ namespace GARBENEX
         private string pel_ant_date1;
         private string pel_ant_poso2;
         private string pel_ant_date2;
-        private string pel_katasthna;
-        private string pel_katasthna_title;
+        private string pel_katasthma;
+        private string pel_katasthma_title;
         private string pel_praktorio;
         private string pel_praktorio_title;
         private string pel_asf_poso;

@@ -456,8 +456,8 @@ namespace GARBENEX
                 pel_paral_area = item.SubItems[7].Text;
 
                 pel_paral_tk = item.SubItems[8].Text;
-                pel_katasthna = item.SubItems[9].Text;
-                pel_katasthna_title = item.SubItems[10].Text;
+                pel_katasthma = item.SubItems[9].Text;
+                pel_katasthma_title = item.SubItems[10].Text;
                 pel_praktorio = item.SubItems[11].Text;
                 pel_praktorio_title = item.SubItems[12].Text;
 
@@ -622,8 +622,8 @@ namespace GARBENEX
                 pel_paral_area = item.SubItems[7].Text;
 
                 pel_paral_tk = item.SubItems[8].Text;
-                pel_katasthna = item.SubItems[9].Text;
-                pel_katasthna_title = item.SubItems[10].Text;
+                pel_katasthma = item.SubItems[9].Text;
+                pel_katasthma_title = item.SubItems[10].Text;
                 pel_praktorio = item.SubItems[11].Text;
                 pel_praktorio_title = item.SubItems[12].Text;
                 pel_paral_thl_1 = item.SubItems[13].Text;
@@ -857,8 +857,8 @@ namespace GARBENEX
             newRowLoc["praktorio_name"] = "";
             if(pel_epidosi_flag == "1")
             {
-            newRowLoc["station_pros"] = pel_katasthna;
-            newRowLoc["station_pros_title"] = pel_katasthna_title;
+            newRowLoc["station_pros"] = pel_katasthma;
+            newRowLoc["station_pros_title"] = pel_katasthma_title;
                 if (pel_praktorio != "")
                 {
                     // An agency code starting with "9" is printed as the delivering agency.
@@ -880,8 +880,8 @@ namespace GARBENEX
             // the choice above.
             if(PubVars.printer_type == 1)
             {
-                newRowLoc["station_pros"] = pel_katasthna;
-                newRowLoc["station_pros_title"] = pel_katasthna_title;
+                newRowLoc["station_pros"] = pel_katasthma;
+                newRowLoc["station_pros_title"] = pel_katasthma_title;
                 newRowLoc["praktorio_code"] = pel_praktorio;
                 newRowLoc["praktorio_name"] = pel_praktorio_title;
             }
@@ -1177,8 +1177,8 @@ namespace GARBENEX
             newRowLoc["praktorio_name"] = "";
             if (pel_epidosi_flag == "1")
             {
-                newRowLoc["station_pros"] = pel_katasthna;
-                newRowLoc["station_pros_title"] = pel_katasthna_title;
+                newRowLoc["station_pros"] = pel_katasthma;
+                newRowLoc["station_pros_title"] = pel_katasthma_title;
                 if (pel_praktorio != "")
                 {
                     if (pel_praktorio.Substring(0, 1) == "9")
@@ -1196,8 +1196,8 @@ namespace GARBENEX
             }
             if (PubVars.printer_type == 1)
             {
-                newRowLoc["station_pros"] = pel_katasthna;
-                newRowLoc["station_pros_title"] = pel_katasthna_title;
+                newRowLoc["station_pros"] = pel_katasthma;
+                newRowLoc["station_pros_title"] = pel_katasthma_title;
                 newRowLoc["praktorio_code"] = pel_praktorio;
                 newRowLoc["praktorio_name"] = pel_praktorio_title;
             }

@@ -27,7 +27,7 @@ public class PrintRulesTests
             ["pel_paral_name"] = "ΠΑΠΑΔΟΠΟΥΛΟΣ ΓΕΩΡΓΙΟΣ", ["pel_paral_address"] = "ΕΡΜΟΥ 10", ["pel_paral_area"] = "ΑΘΗΝΑ",
             ["pel_paral_tk"] = "10431", ["pel_paral_thl_1"] = "2101234567", ["pel_paral_thl_2"] = "", ["pel_service"] = "101",
             ["pel_service_title"] = "ΚΑΝΟΝΙΚΗ ΑΠΟΣΤΟΛΗ", ["pel_baros"] = "1.00", ["pel_temaxia"] = "1", ["pel_epidosi_flag"] = "0",
-            ["pel_katasthna"] = "PIR", ["pel_katasthna_title"] = "ΠΕΙΡΑΙΑΣ", ["pel_praktorio"] = "", ["pel_praktorio_title"] = "",
+            ["pel_katasthma"] = "PIR", ["pel_katasthma_title"] = "ΠΕΙΡΑΙΑΣ", ["pel_praktorio"] = "", ["pel_praktorio_title"] = "",
             ["pel_paral_station"] = "ATH", ["pel_paral_station_title"] = "ΑΘΗΝΑ", ["pel_paral_sxolia"] = "", ["pel_ref_no"] = "",
             ["pel_ant_poso"] = "     0.00", ["pel_ant_poso1"] = "", ["pel_ant_poso2"] = "", ["pel_asf_poso"] = "     0.00",
             ["pel_sur_1"] = "", ["pel_sur_2"] = "", ["pel_sur_3"] = ""
