@@ -179,12 +179,10 @@ namespace GARBENEX
                 byte[] bytes_start = new byte[1];
                 byte[] bytes_stop = new byte[1];
 
-                // The array names are swapped: byte 154 is read into str_start and byte 156 into
-                // str_stop.
-                bytes_stop[0] = 154;
-                string str_start = System.Text.Encoding.GetEncoding("Windows-1252").GetString(bytes_stop);
-                bytes_start[0] = 156;
-                string str_stop = System.Text.Encoding.GetEncoding("Windows-1252").GetString(bytes_start);
+                bytes_start[0] = 154;
+                string str_start = System.Text.Encoding.GetEncoding("Windows-1252").GetString(bytes_start);
+                bytes_stop[0] = 156;
+                string str_stop = System.Text.Encoding.GetEncoding("Windows-1252").GetString(bytes_stop);
 
                 bar_code = str_start + vg_no + str_check_char + str_stop;
             }
@@ -200,10 +198,10 @@ namespace GARBENEX
                 byte[] bytes_start = new byte[1];
                 byte[] bytes_stop = new byte[1];
 
-                bytes_stop[0] = 154;
-                string str_start = System.Text.Encoding.GetEncoding("Windows-1252").GetString(bytes_stop);
-                bytes_start[0] = 156;
-                string str_stop = System.Text.Encoding.GetEncoding("Windows-1252").GetString(bytes_start);
+                bytes_start[0] = 154;
+                string str_start = System.Text.Encoding.GetEncoding("Windows-1252").GetString(bytes_start);
+                bytes_stop[0] = 156;
+                string str_stop = System.Text.Encoding.GetEncoding("Windows-1252").GetString(bytes_stop);
 
                 bar_code = str_start + vg_no + str_check_char + str_stop;
             }
