@@ -29,7 +29,7 @@ namespace GARBENEX
 		}
 		public ItemComparer(int colIndex)
 		{
-			Column=System.Convert.ToInt32(colIndex);
+			Column=colIndex;
 			// None keeps the ascending order; only Descending reverses it.
 			Order = SortOrder.None;
 		}
