@@ -276,8 +276,7 @@ namespace GARBENEX
             return base.ProcessDialogKey(keyData);
         }
 
-        public
-        e_excel_rec()
+        public e_excel_rec()
         {
             InitializeComponent();
         }
@@ -313,10 +312,10 @@ namespace GARBENEX
             // Indexed by FilterIndex - 1, so the order must match the three filter entries below.
             // For example, the third filter (*.xls) gives index 2, "Excel 8.0", and the Jet
             // provider. The two .xlsx entries share one driver string.
-            string[] str = new string[3];
-            str[0] = "Excel 12.0 Xml";
-            str[1] = "Excel 12.0 Xml";
-            str[2] = "Excel 8.0";
+            string[] drivers = new string[3];
+            drivers[0] = "Excel 12.0 Xml";
+            drivers[1] = "Excel 12.0 Xml";
+            drivers[2] = "Excel 8.0";
 
             OpenFileDialog1.Filter = "Excel 2012 (.xlsx)|*.xlsx|Excel 2007/2010 (.xlsx)|*.xlsx|Excel 97/2000/20003 (*.xls)|*.xls";
             OpenFileDialog1.FilterIndex = 1;
@@ -325,10 +324,10 @@ namespace GARBENEX
             DialogResult result = OpenFileDialog1.ShowDialog();
             if (result == DialogResult.OK) // Test result.
             {
-                textBox18.Text = OpenFileDialog1.FileName.ToString();
+                textBox18.Text = OpenFileDialog1.FileName;
                 // FilterIndex is 1-based and, after the dialog closes, holds the filter the user
                 // left selected, not the file's real extension.
-                string Driver = str[OpenFileDialog1.FilterIndex - 1];
+                string Driver = drivers[OpenFileDialog1.FilterIndex - 1];
                 string Data_Source = textBox18.Text;
                 OleDbConnectionStringBuilder conStringBuilder = new OleDbConnectionStringBuilder();
                 conStringBuilder.DataSource = Data_Source;
@@ -380,8 +379,8 @@ namespace GARBENEX
                     firstWorksheetName = schemaTable.Rows[firstWorksheetNumber]["TABLE_NAME"].ToString();
                     // The sheet name is bracketed because such names can end in "$" or contain
                     // spaces.
-                    string str2 = "select * from [" + firstWorksheetName + "] ";
-                    OleDbCommand myCommand = new OleDbCommand(str2, cnn);
+                    string sql = "select * from [" + firstWorksheetName + "] ";
+                    OleDbCommand myCommand = new OleDbCommand(sql, cnn);
                     da.SelectCommand = myCommand;
                     System.Data.DataTable table = new System.Data.DataTable();
                     da.Fill(table);
@@ -417,8 +416,8 @@ namespace GARBENEX
                     string ok_fl = "Y";
                     int tot = 0;
                     int er = 0;
-                    string rec_address_street = "";
-                    string rec_address_street_no = "";
+                    string rec_code = "";
+                    string rec_country = "";
                     listView1.Enabled = true;
                     // Both counters show 0 before the rows, so a sheet with none still leaves them
                     // for button1_Click to parse.
@@ -428,10 +427,10 @@ namespace GARBENEX
                     // with at least one fault. ok_fl turns "N" if any row is faulty.
                     foreach (DataRow rw in table.Rows)
                     {
-                        string pel_code_ok = "Y";
+                        string row_ok = "Y";
                         cnt++;
-                        rec_address_street = "";
-                        rec_address_street_no = "";
+                        rec_code = "";
+                        rec_country = "";
                         ListViewItem lv = new ListViewItem(cnt.ToString());
                         int data_col = 0;
                         // Every sheet column becomes a subitem, including any past the 20 headed
@@ -464,59 +463,59 @@ namespace GARBENEX
                         {
                             lv.SubItems[1].BackColor = Color.DarkRed;
                             lv.SubItems[1].ForeColor = Color.Yellow;
-                            pel_code_ok = "N";
+                            row_ok = "N";
                         }
                         else
                         {
-                            // rec_address_street takes column 1 and rec_address_street_no takes
-                            // column 2. These are the values sent to READ below, and they are set
+                            // rec_code takes column 1 (ID) and rec_country takes column 2
+                            // (Country). These are the values sent to READ below, and they are set
                             // even when the local check fails.
-                            rec_address_street = lv.SubItems[1].Text;
+                            rec_code = lv.SubItems[1].Text;
                             if (val.validate(lv.SubItems[1].Text) == 1)
                             {
                                 lv.SubItems[1].BackColor = Color.DarkRed;
                                 lv.SubItems[1].ForeColor = Color.Yellow;
-                                pel_code_ok = "N";
+                                row_ok = "N";
                             }
                             else
-                                rec_address_street = lv.SubItems[1].Text;
+                                rec_code = lv.SubItems[1].Text;
                         }
                         if (lv.SubItems[2].Text.Trim() == "")
                         {
                             lv.SubItems[2].BackColor = Color.DarkRed;
                             lv.SubItems[2].ForeColor = Color.Yellow;
-                            pel_code_ok = "N";
+                            row_ok = "N";
                         }
                         else
                         {
-                            rec_address_street_no = lv.SubItems[2].Text;
+                            rec_country = lv.SubItems[2].Text;
                         }
 
                         if (lv.SubItems[3].Text.Trim() == "")
                         {
                             lv.SubItems[3].BackColor = Color.DarkRed;
                             lv.SubItems[3].ForeColor = Color.Yellow;
-                            pel_code_ok = "N";
+                            row_ok = "N";
                         }
                         else
                             if (val.validate(lv.SubItems[3].Text) == 1)
                             {
                                 lv.SubItems[3].BackColor = Color.DarkRed;
                                 lv.SubItems[3].ForeColor = Color.Yellow;
-                                pel_code_ok = "N";
+                                row_ok = "N";
                             }
                         if (lv.SubItems[4].Text.Trim() == "")
                         {
                             lv.SubItems[4].BackColor = Color.DarkRed;
                             lv.SubItems[4].ForeColor = Color.Yellow;
-                            pel_code_ok = "N";
+                            row_ok = "N";
                         }
                         else
                             if (val.validate(lv.SubItems[4].Text) == 1)
                             {
                                 lv.SubItems[4].BackColor = Color.DarkRed;
                                 lv.SubItems[4].ForeColor = Color.Yellow;
-                                pel_code_ok = "N";
+                                row_ok = "N";
                             }
                         if (lv.SubItems[5].Text.Trim() != "")
                         {
@@ -524,7 +523,7 @@ namespace GARBENEX
                             {
                                 lv.SubItems[5].BackColor = Color.DarkRed;
                                 lv.SubItems[5].ForeColor = Color.Yellow;
-                                pel_code_ok = "N";
+                                row_ok = "N";
                             }
                         }
                         if (lv.SubItems[6].Text.Trim() != "")
@@ -533,7 +532,7 @@ namespace GARBENEX
                             {
                                 lv.SubItems[6].BackColor = Color.DarkRed;
                                 lv.SubItems[6].ForeColor = Color.Yellow;
-                                pel_code_ok = "N";
+                                row_ok = "N";
                             }
                         }
                         if (lv.SubItems[7].Text.Trim() != "")
@@ -542,7 +541,7 @@ namespace GARBENEX
                             {
                                 lv.SubItems[7].BackColor = Color.DarkRed;
                                 lv.SubItems[7].ForeColor = Color.Yellow;
-                                pel_code_ok = "N";
+                                row_ok = "N";
                             }
                         }
                         // Column 8 accepts only "0" or "1". A blank cell is rewritten to "0", and
@@ -560,7 +559,7 @@ namespace GARBENEX
                                     lv.SubItems[7].ForeColor = Color.Yellow;
                                     lv.SubItems[8].BackColor = Color.DarkRed;
                                     lv.SubItems[8].ForeColor = Color.Yellow;
-                                    pel_code_ok = "N";
+                                    row_ok = "N";
                                 }
                             }
                             else
@@ -569,7 +568,7 @@ namespace GARBENEX
                                 {
                                     lv.SubItems[8].BackColor = Color.DarkRed;
                                     lv.SubItems[8].ForeColor = Color.Yellow;
-                                    pel_code_ok = "N";
+                                    row_ok = "N";
                                 }
                             }
                         }
@@ -579,7 +578,7 @@ namespace GARBENEX
                         {
                             lv.SubItems[9].BackColor = Color.DarkRed;
                             lv.SubItems[9].ForeColor = Color.Yellow;
-                            pel_code_ok = "N";
+                            row_ok = "N";
                         }
                         else
                         {
@@ -587,14 +586,14 @@ namespace GARBENEX
                             {
                                 lv.SubItems[9].BackColor = Color.DarkRed;
                                 lv.SubItems[9].ForeColor = Color.Yellow;
-                                pel_code_ok = "N";
+                                row_ok = "N";
                             }
                         }
                         if (lv.SubItems[10].Text.Trim() == "")
                         {
                             lv.SubItems[10].BackColor = Color.DarkRed;
                             lv.SubItems[10].ForeColor = Color.Yellow;
-                            pel_code_ok = "N";
+                            row_ok = "N";
                         }
                         else
                         {
@@ -602,7 +601,7 @@ namespace GARBENEX
                             {
                                 lv.SubItems[10].BackColor = Color.DarkRed;
                                 lv.SubItems[10].ForeColor = Color.Yellow;
-                                pel_code_ok = "N";
+                                row_ok = "N";
                             }
                         }
                         if (lv.SubItems[11].Text.Trim() != "")
@@ -611,7 +610,7 @@ namespace GARBENEX
                             {
                                 lv.SubItems[11].BackColor = Color.DarkRed;
                                 lv.SubItems[11].ForeColor = Color.Yellow;
-                                pel_code_ok = "N";
+                                row_ok = "N";
                             }
                         }
                         if (lv.SubItems[12].Text.Trim() != "")
@@ -620,7 +619,7 @@ namespace GARBENEX
                             {
                                 lv.SubItems[12].BackColor = Color.DarkRed;
                                 lv.SubItems[12].ForeColor = Color.Yellow;
-                                pel_code_ok = "N";
+                                row_ok = "N";
                             }
                         }
                         if (lv.SubItems[13].Text.Trim() != "")
@@ -629,7 +628,7 @@ namespace GARBENEX
                             {
                                 lv.SubItems[13].BackColor = Color.DarkRed;
                                 lv.SubItems[13].ForeColor = Color.Yellow;
-                                pel_code_ok = "N";
+                                row_ok = "N";
                             }
                         }
                         if (lv.SubItems[14].Text.Trim() != "")
@@ -638,14 +637,14 @@ namespace GARBENEX
                             {
                                 lv.SubItems[14].BackColor = Color.DarkRed;
                                 lv.SubItems[14].ForeColor = Color.Yellow;
-                                pel_code_ok = "N";
+                                row_ok = "N";
                             }
                         }
                         if (lv.SubItems[15].Text.Trim() == "")
                         {
                             lv.SubItems[15].BackColor = Color.DarkRed;
                             lv.SubItems[15].ForeColor = Color.Yellow;
-                            pel_code_ok = "N";
+                            row_ok = "N";
                         }
                         else
                         {
@@ -653,7 +652,7 @@ namespace GARBENEX
                             {
                                 lv.SubItems[15].BackColor = Color.DarkRed;
                                 lv.SubItems[15].ForeColor = Color.Yellow;
-                                pel_code_ok = "N";
+                                row_ok = "N";
                             }
                         }
                         if (lv.SubItems[16].Text.Trim() != "")
@@ -662,7 +661,7 @@ namespace GARBENEX
                             {
                                 lv.SubItems[16].BackColor = Color.DarkRed;
                                 lv.SubItems[16].ForeColor = Color.Yellow;
-                                pel_code_ok = "N";
+                                row_ok = "N";
                             }
                         }
                         if (lv.SubItems[17].Text.Trim() != "")
@@ -671,7 +670,7 @@ namespace GARBENEX
                             {
                                 lv.SubItems[17].BackColor = Color.DarkRed;
                                 lv.SubItems[17].ForeColor = Color.Yellow;
-                                pel_code_ok = "N";
+                                row_ok = "N";
                             }
                         }
                         if (lv.SubItems[18].Text.Trim() != "")
@@ -680,7 +679,7 @@ namespace GARBENEX
                             {
                                 lv.SubItems[18].BackColor = Color.DarkRed;
                                 lv.SubItems[18].ForeColor = Color.Yellow;
-                                pel_code_ok = "N";
+                                row_ok = "N";
                             }
                         }
                         if (lv.SubItems[19].Text.Trim() != "")
@@ -689,7 +688,7 @@ namespace GARBENEX
                             {
                                 lv.SubItems[19].BackColor = Color.DarkRed;
                                 lv.SubItems[19].ForeColor = Color.Yellow;
-                                pel_code_ok = "N";
+                                row_ok = "N";
                             }
                         }
                         if (lv.SubItems[20].Text.Trim() != "")
@@ -700,7 +699,7 @@ namespace GARBENEX
                             {
                                 lv.SubItems[20].BackColor = Color.DarkRed;
                                 lv.SubItems[20].ForeColor = Color.Yellow;
-                                pel_code_ok = "N";
+                                row_ok = "N";
                             }
                         }
 
@@ -725,28 +724,28 @@ namespace GARBENEX
                             // "0" means the service accepted the call. Any other result shows stb,
                             // stops the whole load, and clears the list, including rows already
                             // added.
-                            string st2 = st.READ(PubVars.wuser_pel_code, rec_address_street, rec_address_street_no,
-                                out string stb, out string check_org, out string check_firstname);
+                            string st2 = st.READ(PubVars.wuser_pel_code, rec_code, rec_country,
+                                out string stb, out string check_country, out string check_code);
                             if (st2 != "0")
                             {
                                 MessageBox.Show(stb);
                                 init_fields();
                                 return;
                             }
-                            // check_org marks column 2 and check_firstname marks column 1, when
+                            // check_country marks column 2 and check_code marks column 1, when
                             // either comes back as "1".
-                            if (check_org == "1")
+                            if (check_country == "1")
                             {
                                 lv.SubItems[2].BackColor = Color.DarkRed;
                                 lv.SubItems[2].ForeColor = Color.Yellow;
-                                pel_code_ok = "N";
+                                row_ok = "N";
                             }
 
-                            if (check_firstname == "1")
+                            if (check_code == "1")
                             {
                                 lv.SubItems[1].BackColor = Color.DarkRed;
                                 lv.SubItems[1].ForeColor = Color.Yellow;
-                                pel_code_ok = "N";
+                                row_ok = "N";
                             }
 
 
@@ -762,7 +761,7 @@ namespace GARBENEX
                         // This must be false for the per-cell colors set above to show instead of
                         // the row's own style.
                         lv.UseItemStyleForSubItems = false;
-                        if (pel_code_ok == "N")
+                        if (row_ok == "N")
                         {
                             er++;
                             ok_fl = "N";
