@@ -387,12 +387,11 @@ namespace GARBENEX
 
                 x.Timeout = 5000;
 
-                string out_0;
                 string out_p1;
                 string out_p2;
                 try
                 {
-                    out_0 = x.READ("", out out_p1, out out_p2);
+                    x.READ("", out out_p1, out out_p2);
 
                     ip_switch = "Y";
                 }
@@ -428,12 +427,11 @@ namespace GARBENEX
 
                 x.Timeout = 2000;
 
-                string out_0;
                 string out_p1;
                 string out_p2;
                 try
                 {
-                    out_0 = x.READ("", out out_p1, out out_p2);
+                    x.READ("", out out_p1, out out_p2);
 
                     ip_switch = "Y";
                 }
@@ -788,13 +786,13 @@ namespace GARBENEX
                 list_out_1 = "";
 
 
-                decimal p_britetec_out_date;
-                decimal p_britetec_out_date_limit;
+                decimal p_britetec_out_sdr;
+                decimal p_britetec_out_sdr_limit;
 
 
                 try
                 {
-                    list_out_0 = p_britetec.READ(out list_out_1, out p_britetec_out_date, out p_britetec_out_date_limit);
+                    list_out_0 = p_britetec.READ(out list_out_1, out p_britetec_out_sdr, out p_britetec_out_sdr_limit);
 
 
 
@@ -806,8 +804,8 @@ namespace GARBENEX
                     }
                     else
                     {
-                        PubVars.britetec_sdr = p_britetec_out_date;
-                        PubVars.britetec_sdr_limit = p_britetec_out_date_limit;
+                        PubVars.britetec_sdr = p_britetec_out_sdr;
+                        PubVars.britetec_sdr_limit = p_britetec_out_sdr_limit;
                     }
                 }
                 catch (Exception w)
