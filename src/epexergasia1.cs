@@ -110,17 +110,17 @@ namespace GARBENEX
             string pel_vg;
             string return_code;
             string return_vg;
-            string reroute;
+            string vg_rec_counter;
             pel_vg = "0";
             int j = -1;
             while (jj == 0)
             {
                 return_code = "";
                 return_vg = "";
-                reroute = "0";
+                vg_rec_counter = "0";
                 try
                 {
-                    return_code =  ws_vg.READ(PubVars.wuser_pel_code, PubVars.wuser_code, flagOla, flagChrist, pel_vg, out return_vg, out ws_vg_rec, out reroute);
+                    return_code =  ws_vg.READ(PubVars.wuser_pel_code, PubVars.wuser_code, flagOla, flagChrist, pel_vg, out return_vg, out ws_vg_rec, out vg_rec_counter);
                     if (return_code != "0")
                     {
                         textBox9.Text = "";
@@ -170,14 +170,15 @@ namespace GARBENEX
                                 listView1.Items[j].SubItems.Add(ws_vg_rec[i].pel_sur_1);
                                 listView1.Items[j].SubItems.Add(ws_vg_rec[i].pel_sur_2);
                                 listView1.Items[j].SubItems.Add(ws_vg_rec[i].pel_sur_3);
-                                listView1.Items[j].SubItems.Add((ws_vg_rec[i].pel_epidosi_flag));
+                                listView1.Items[j].SubItems.Add(ws_vg_rec[i].pel_epidosi_flag);
                             }
                     }
                     }
-                    // A reroute of 50 means a full page came back, so the next call starts after
-                    // the id in the last slot (49). Any other count ends the loop. If reroute is
-                    // not numeric, Convert throws and the catch block ends the loop.
-                    if (Convert.ToInt64(reroute) == 50)
+                    // A vg_rec_counter of 50 means a full page came back, so the next call starts
+                    // after the id in the last slot (49). Any other count ends the loop. If
+                    // vg_rec_counter is not numeric, Convert throws and the catch block ends the
+                    // loop.
+                    if (Convert.ToInt64(vg_rec_counter) == 50)
                     {
                         pel_vg = ws_vg_rec[49].pel_vg_id;
                     }
@@ -213,8 +214,8 @@ namespace GARBENEX
             // other value resets the flag to 1 and returns to the menu.
             if (PubVars.menu_flag == 2)
             {
-                GARBENEX.Sydeta menu_1 = new GARBENEX.Sydeta();
-                menu_1.Show();
+                GARBENEX.Sydeta sydeta = new GARBENEX.Sydeta();
+                sydeta.Show();
                 this.Dispose();
             }
             else
@@ -360,13 +361,9 @@ namespace GARBENEX
                 webProxy.Credentials = new System.Net.NetworkCredential(PubVars.proxy_user, PubVars.proxy_pass);
                 ws_vg_del.Proxy = webProxy;
             }
-            System.Windows.Forms.ListView.SelectedListViewItemCollection sss;
-
-            sss = listView1.SelectedItems;
-
             // Only the selected vouchers without a paral_vg are deleted. The list is rebuilt
             // afterwards, because items do not disappear locally.
-            foreach (ListViewItem item in sss)
+            foreach (ListViewItem item in listView1.SelectedItems)
             {
                 if (item.SubItems[1].Text == "")
                 {
@@ -435,11 +432,7 @@ namespace GARBENEX
 
             children_vg = new string[150];
 
-            System.Windows.Forms.ListView.SelectedListViewItemCollection sss;
-
-            sss = listView1.SelectedItems;
-
-            foreach (ListViewItem item in sss)
+            foreach (ListViewItem item in listView1.SelectedItems)
 
             {
                 
@@ -846,9 +839,7 @@ namespace GARBENEX
             }
             else
             {
-            string x;
-            x = string.Format("{0:000}",1) + "/" + string.Format("{0:000}",Convert.ToInt16(pel_temaxia));
-                newRowLoc["temaxia"] = x;
+                newRowLoc["temaxia"] = string.Format("{0:000}",1) + "/" + string.Format("{0:000}",Convert.ToInt16(pel_temaxia));
                 newRowLoc["polaplo"] = "*ΠΟΛΛΑΠΛΗ ΑΠΟΣΤΟΛΗ*";
             }
             newRowLoc["station_apo"] = PubVars.wuser_station;
@@ -1021,7 +1012,7 @@ namespace GARBENEX
                     Export(reportViewer3.LocalReport);
                     m_currentPageIndex = 0;
                     Print();
-                    Dispose1();
+                    DisposeStreams();
                 }
                 else
                 {
@@ -1032,7 +1023,7 @@ namespace GARBENEX
                         Export(reportViewer1.LocalReport);
                         m_currentPageIndex = 0;
                         Print();
-                        Dispose1();
+                        DisposeStreams();
                     }
                     else
                     {
@@ -1041,14 +1032,14 @@ namespace GARBENEX
                         Export(reportViewer4.LocalReport);
                         m_currentPageIndex = 0;
                         Print();
-                        Dispose1();
+                        DisposeStreams();
                     }
                 }
 
             }
             catch (Exception Sysdata_err)
             {
-                Dispose1();
+                DisposeStreams();
                 MessageBox.Show(Sysdata_err.Message + " / " + Sysdata_err.InnerException?.Message +
                     " / " + Sysdata_err.InnerException?.InnerException?.Message +
                     " / " + Sysdata_err.InnerException?.InnerException?.InnerException?.Message);
@@ -1311,7 +1302,7 @@ namespace GARBENEX
                     Export(reportViewer2.LocalReport);
                     m_currentPageIndex = 0;
                     Print();
-                    Dispose1();
+                    DisposeStreams();
                 }
                 else
                 
@@ -1321,12 +1312,12 @@ namespace GARBENEX
                     Export(reportViewer5.LocalReport);
                     m_currentPageIndex = 0;
                     Print();
-                    Dispose1();
+                    DisposeStreams();
                 }
             }
             catch (Exception Sysdata_err)
             {
-                Dispose1();
+                DisposeStreams();
                 MessageBox.Show(Sysdata_err.Message +
                 " / " + Sysdata_err.InnerException?.Message +
                 " / " + Sysdata_err.InnerException?.InnerException?.Message);
@@ -1338,7 +1329,7 @@ namespace GARBENEX
 
         /// <summary>
         /// Render callback that puts each page into a new temp file. m_streams owns the streams
-        /// until Dispose1 closes them, and closing a stream deletes its file.
+        /// until DisposeStreams closes them, and closing a stream deletes its file.
         /// </summary>
         private System.IO.Stream CreateStream(string name, string fileNameExtension, Encoding encoding, string mimeType, bool willSeek)
         {
@@ -1377,7 +1368,7 @@ namespace GARBENEX
                      "</DeviceInfo>";
             }
             // A new list for each render. The previous streams must already have been closed by
-            // Dispose1.
+            // DisposeStreams.
             m_streams = new List<Stream>();
             // The "Image" renderer with EMF output writes one stream per page.
             report.Render("Image", deviceInfo, CreateStream, out Warning[] warnings);
@@ -1425,7 +1416,7 @@ namespace GARBENEX
         /// <summary>
         /// Closes the page streams.
         /// </summary>
-        public void Dispose1()
+        public void DisposeStreams()
         {
             if (m_streams != null)
             {
