@@ -554,10 +554,10 @@ namespace GARBENEX
                                     
                                 }
 
-                                string xx = PubVars.ftp_ip.Substring(0, 3);
+                                string ip_flag = PubVars.ftp_ip.Substring(0, 3);
                                 try
                                 {
-                                    p_out_0 = x.READ(xx, out p_out_1, out p_out_2);
+                                    p_out_0 = x.READ(ip_flag, out p_out_1, out p_out_2);
                                     if (p_out_0 != "0")
                                     {
 
